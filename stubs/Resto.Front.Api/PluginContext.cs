@@ -1,0 +1,26 @@
+// Stand-in for iikoFront's plugin API: the log writes each call as one console line.
+using System;
+
+namespace Resto.Front.Api
+{
+    public interface ILog
+    {
+        void Info(string message);
+        void Warn(string message);
+        void Error(string message);
+        void Error(string message, Exception exception);
+    }
+
+    public static class PluginContext
+    {
+        public static ILog Log { get; } = new ConsoleLog();
+
+        private class ConsoleLog : ILog
+        {
+            public void Info(string message) => Console.WriteLine("INFO " + message);
+            public void Warn(string message) => Console.WriteLine("WARN " + message);
+            public void Error(string message) => Console.WriteLine("ERROR " + message);
+            public void Error(string message, Exception exception) => Console.WriteLine("ERROR " + message + " " + exception.Message);
+        }
+    }
+}
